@@ -1,0 +1,6 @@
+/// <summary>
+/// A touch handed to each IInputEventListener.
+/// </summary>
+public class CTouch
+{
+}

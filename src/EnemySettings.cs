@@ -1,0 +1,6 @@
+/// <summary>
+/// Settings an enemy hands out through IEnemy.GetSettings.
+/// </summary>
+public class EnemySettings
+{
+}
